@@ -53,6 +53,13 @@ namespace AmazonAssociateJP
 					break;
 			}
 
+			// Each box's ValueChanged writes all four boxes to the layout, so read the margins first.
+			int[] margins = { SelectedContent.Layout.TopMargin, SelectedContent.Layout.RightMargin, SelectedContent.Layout.BottomMargin, SelectedContent.Layout.LeftMargin };
+			numericUpDownUp.Value = margins[0];
+			numericUpDownRight.Value = margins[1];
+			numericUpDownDown.Value = margins[2];
+			numericUpDownLeft.Value = margins[3];
+
 			if (SelectedContent.Layout.BottomMargin == 0
 				&& SelectedContent.Layout.LeftMargin == 0
 				&& SelectedContent.Layout.TopMargin == 0
