@@ -18,27 +18,15 @@ namespace AmazonAssociateJP
 			this.buttonOK = new System.Windows.Forms.Button();
 			this.buttonCancel = new System.Windows.Forms.Button();
 			this.SuspendLayout();
-			// 
-			// label1
-			// 
 			this.label1.AutoSize = true;
 			this.label1.Location = new System.Drawing.Point(12, 15);
 			this.label1.Name = "label1";
 			this.label1.Size = new System.Drawing.Size(53, 12);
-			this.label1.TabIndex = 0;
 			this.label1.Text = "キーワード";
-			// 
-			// textBoxKeyword
-			// 
 			this.textBoxKeyword.Location = new System.Drawing.Point(80, 12);
 			this.textBoxKeyword.Name = "textBoxKeyword";
 			this.textBoxKeyword.Size = new System.Drawing.Size(200, 19);
-			this.textBoxKeyword.TabIndex = 1;
-			// 
-			// comboBoxCategory
-			// 
 			this.comboBoxCategory.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.comboBoxCategory.FormattingEnabled = true;
 			this.comboBoxCategory.Items.AddRange(new object[] {
             "すべて",
             "本",
@@ -49,58 +37,32 @@ namespace AmazonAssociateJP
 			this.comboBoxCategory.Location = new System.Drawing.Point(286, 12);
 			this.comboBoxCategory.Name = "comboBoxCategory";
 			this.comboBoxCategory.Size = new System.Drawing.Size(110, 20);
-			this.comboBoxCategory.TabIndex = 2;
-			// 
-			// buttonSearch
-			// 
 			this.buttonSearch.Location = new System.Drawing.Point(402, 10);
 			this.buttonSearch.Name = "buttonSearch";
 			this.buttonSearch.Size = new System.Drawing.Size(75, 23);
-			this.buttonSearch.TabIndex = 3;
 			this.buttonSearch.Text = "検索";
 			this.buttonSearch.Click += new System.EventHandler(this.buttonSearch_Click);
-			// 
-			// listBoxResult
-			// 
-			this.listBoxResult.FormattingEnabled = true;
-			this.listBoxResult.ItemHeight = 12;
 			this.listBoxResult.Location = new System.Drawing.Point(12, 40);
 			this.listBoxResult.Name = "listBoxResult";
 			this.listBoxResult.Size = new System.Drawing.Size(465, 160);
-			this.listBoxResult.TabIndex = 4;
 			this.listBoxResult.SelectedIndexChanged += new System.EventHandler(this.listBoxResult_SelectedIndexChanged);
-			// 
-			// textBoxPreview
-			// 
 			this.textBoxPreview.Location = new System.Drawing.Point(12, 206);
 			this.textBoxPreview.Multiline = true;
 			this.textBoxPreview.Name = "textBoxPreview";
 			this.textBoxPreview.ReadOnly = true;
 			this.textBoxPreview.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			this.textBoxPreview.Size = new System.Drawing.Size(465, 100);
-			this.textBoxPreview.TabIndex = 5;
-			// 
-			// buttonOK
-			// 
 			this.buttonOK.Enabled = false;
 			this.buttonOK.Location = new System.Drawing.Point(321, 315);
 			this.buttonOK.Name = "buttonOK";
 			this.buttonOK.Size = new System.Drawing.Size(75, 23);
-			this.buttonOK.TabIndex = 6;
 			this.buttonOK.Text = "OK";
 			this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
-			// 
-			// buttonCancel
-			// 
 			this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.buttonCancel.Location = new System.Drawing.Point(402, 315);
 			this.buttonCancel.Name = "buttonCancel";
 			this.buttonCancel.Size = new System.Drawing.Size(75, 23);
-			this.buttonCancel.TabIndex = 7;
 			this.buttonCancel.Text = "キャンセル";
-			// 
-			// SearchForm
-			// 
 			this.AcceptButton = this.buttonSearch;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

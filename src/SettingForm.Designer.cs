@@ -28,131 +28,64 @@ namespace AmazonAssociateJP
 			this.buttonOK = new System.Windows.Forms.Button();
 			this.buttonCancel = new System.Windows.Forms.Button();
 			this.SuspendLayout();
-			// 
-			// label1
-			// 
 			this.label1.AutoSize = true;
 			this.label1.Location = new System.Drawing.Point(12, 15);
 			this.label1.Text = "AWS アクセスキー ID";
-			// 
-			// textBoxAwsAccessKeyId
-			// 
 			this.textBoxAwsAccessKeyId.Location = new System.Drawing.Point(130, 12);
 			this.textBoxAwsAccessKeyId.Name = "textBoxAwsAccessKeyId";
 			this.textBoxAwsAccessKeyId.Size = new System.Drawing.Size(400, 19);
-			this.textBoxAwsAccessKeyId.TabIndex = 1;
-			// 
-			// label2
-			// 
 			this.label2.AutoSize = true;
 			this.label2.Location = new System.Drawing.Point(12, 42);
 			this.label2.Text = "AWS シークレットキー";
-			// 
-			// textBoxAwsSecretKey
-			// 
 			this.textBoxAwsSecretKey.Location = new System.Drawing.Point(130, 39);
 			this.textBoxAwsSecretKey.Name = "textBoxAwsSecretKey";
 			this.textBoxAwsSecretKey.Size = new System.Drawing.Size(400, 19);
-			this.textBoxAwsSecretKey.TabIndex = 3;
-			// 
-			// label3
-			// 
 			this.label3.AutoSize = true;
 			this.label3.Location = new System.Drawing.Point(12, 69);
 			this.label3.Text = "アソシエイト ID";
-			// 
-			// textBoxAssociateID
-			// 
 			this.textBoxAssociateID.Location = new System.Drawing.Point(130, 66);
 			this.textBoxAssociateID.Name = "textBoxAssociateID";
 			this.textBoxAssociateID.Size = new System.Drawing.Size(400, 19);
-			this.textBoxAssociateID.TabIndex = 5;
-			// 
-			// label4
-			// 
 			this.label4.AutoSize = true;
 			this.label4.Location = new System.Drawing.Point(12, 96);
 			this.label4.Text = "書式";
-			// 
-			// textBoxFormat
-			// 
 			this.textBoxFormat.Location = new System.Drawing.Point(130, 93);
 			this.textBoxFormat.Name = "textBoxFormat";
 			this.textBoxFormat.Size = new System.Drawing.Size(400, 19);
-			this.textBoxFormat.TabIndex = 7;
-			// 
-			// label5
-			// 
 			this.label5.AutoSize = true;
 			this.label5.Location = new System.Drawing.Point(12, 123);
 			this.label5.Text = "プレビューの書式";
-			// 
-			// textBoxFormatPreview
-			// 
 			this.textBoxFormatPreview.Location = new System.Drawing.Point(130, 120);
 			this.textBoxFormatPreview.Name = "textBoxFormatPreview";
 			this.textBoxFormatPreview.Size = new System.Drawing.Size(400, 19);
-			this.textBoxFormatPreview.TabIndex = 9;
-			// 
-			// label6
-			// 
 			this.label6.AutoSize = true;
 			this.label6.Location = new System.Drawing.Point(12, 150);
 			this.label6.Text = "画像なしのURL (大)";
-			// 
-			// textBoxNoImageUrlLarge
-			// 
 			this.textBoxNoImageUrlLarge.Location = new System.Drawing.Point(130, 147);
 			this.textBoxNoImageUrlLarge.Name = "textBoxNoImageUrlLarge";
 			this.textBoxNoImageUrlLarge.Size = new System.Drawing.Size(400, 19);
-			this.textBoxNoImageUrlLarge.TabIndex = 11;
-			// 
-			// label7
-			// 
 			this.label7.AutoSize = true;
 			this.label7.Location = new System.Drawing.Point(12, 177);
 			this.label7.Text = "画像なしのURL (中)";
-			// 
-			// textBoxNoImageUrlMedium
-			// 
 			this.textBoxNoImageUrlMedium.Location = new System.Drawing.Point(130, 174);
 			this.textBoxNoImageUrlMedium.Name = "textBoxNoImageUrlMedium";
 			this.textBoxNoImageUrlMedium.Size = new System.Drawing.Size(400, 19);
-			this.textBoxNoImageUrlMedium.TabIndex = 13;
-			// 
-			// label8
-			// 
 			this.label8.AutoSize = true;
 			this.label8.Location = new System.Drawing.Point(12, 204);
 			this.label8.Text = "画像なしのURL (小)";
-			// 
-			// textBoxNoImageUrlSmall
-			// 
 			this.textBoxNoImageUrlSmall.Location = new System.Drawing.Point(130, 201);
 			this.textBoxNoImageUrlSmall.Name = "textBoxNoImageUrlSmall";
 			this.textBoxNoImageUrlSmall.Size = new System.Drawing.Size(400, 19);
-			this.textBoxNoImageUrlSmall.TabIndex = 15;
-			// 
-			// buttonOK
-			// 
 			this.buttonOK.Location = new System.Drawing.Point(374, 231);
 			this.buttonOK.Name = "buttonOK";
 			this.buttonOK.Size = new System.Drawing.Size(75, 23);
-			this.buttonOK.TabIndex = 16;
 			this.buttonOK.Text = "OK";
 			this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
-			// 
-			// buttonCancel
-			// 
 			this.buttonCancel.Location = new System.Drawing.Point(455, 231);
 			this.buttonCancel.Name = "buttonCancel";
 			this.buttonCancel.Size = new System.Drawing.Size(75, 23);
-			this.buttonCancel.TabIndex = 17;
 			this.buttonCancel.Text = "キャンセル";
 			this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			// 
-			// SettingForm
-			// 
 			this.AcceptButton = this.buttonOK;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace WindowsLive.Writer.Api
 {
-	/// <summary>A named store of string and integer values.</summary>
 	public interface IProperties
 	{
 		string GetString(string name, string defaultValue);
@@ -15,7 +14,6 @@ namespace WindowsLive.Writer.Api
 		bool Contains(string name);
 	}
 
-	/// <summary>An item inserted into a post: its own values and its layout.</summary>
 	public interface ISmartContent
 	{
 		IProperties Properties { get; }
@@ -37,7 +35,6 @@ namespace WindowsLive.Writer.Api
 
 	public interface IPublishingContext { }
 
-	/// <summary>A plug-in that inserts items; the host hands it its Options once through Initialize.</summary>
 	public abstract class SmartContentSource
 	{
 		protected IProperties Options { get; private set; }
@@ -53,7 +50,6 @@ namespace WindowsLive.Writer.Api
 		public abstract void EditOptions(IWin32Window dialogOwner);
 	}
 
-	/// <summary>The sidebar that edits the item the host selects.</summary>
 	public class SmartContentEditor : UserControl
 	{
 		private ISmartContent selectedContent;
