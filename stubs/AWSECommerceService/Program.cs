@@ -49,7 +49,7 @@ namespace AWSECommerceServiceStub
 						answer = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", e.Message));
 						context.Response.StatusCode = 500;
 					}
-					Console.WriteLine(context.Response.StatusCode + " " + answer);
+					Console.WriteLine(context.Request.Url + " -> " + context.Response.StatusCode + " " + (string)answer.Element("faultstring"));
 					byte[] body = Encoding.UTF8.GetBytes(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
 						new XElement(Soap + "Body", answer)).ToString(SaveOptions.DisableFormatting));
 					context.Response.ContentType = "text/xml; charset=utf-8";
