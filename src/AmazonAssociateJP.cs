@@ -268,8 +268,10 @@ namespace AmazonAssociateJP
 		public override DialogResult CreateContent(IWin32Window dialogOwner, ISmartContent newContent)
 		{
 			// The dialog result is passed back unchanged as the outcome of the insert.
-			SearchForm f = new SearchForm(new AmazonAssociateContent(newContent, Options));
-			return f.ShowDialog(dialogOwner);
+			using (SearchForm f = new SearchForm(new AmazonAssociateContent(newContent, Options)))
+			{
+				return f.ShowDialog(dialogOwner);
+			}
 		}
 
 		public override SmartContentEditor CreateEditor(ISmartContentEditorSite contentEditorSite)

@@ -80,6 +80,7 @@ namespace AmazonAssociateJP
 		{
 			SearchForm f = new SearchForm(properties);
 			DialogResult result = f.ShowDialog(this);
+			f.Dispose();
 			// SearchForm works on a wrapper over the selected content; only an OK result reports
 			// the edit.
 			if (result == DialogResult.OK)
