@@ -126,8 +126,7 @@ namespace AmazonAssociateJP
 		{
 			get {
 				if (!smartContent.Properties.Contains("SearchKeyword")) {
-					string tmp = globalProperties.GetString("SearchKeyword", "");
-					smartContent.Properties.SetString("SearchKeyword", tmp);
+					smartContent.Properties.SetString("SearchKeyword", globalProperties.GetString("SearchKeyword", ""));
 				}
 				return smartContent.Properties.GetString("SearchKeyword", "");
 			}
@@ -141,8 +140,7 @@ namespace AmazonAssociateJP
 		{
 			get {
 				if (!smartContent.Properties.Contains("CategoryIndex")) {
-					int tmp = globalProperties.GetInt("CategoryIndex", 0);
-					smartContent.Properties.SetInt("CategoryIndex", tmp);
+					smartContent.Properties.SetInt("CategoryIndex", globalProperties.GetInt("CategoryIndex", 0));
 				}
 				return smartContent.Properties.GetInt("CategoryIndex", 0);
 			}
@@ -239,8 +237,7 @@ namespace AmazonAssociateJP
 		{
 			get {
 				if (!smartContent.Properties.Contains("ImageSize")) {
-					int tmp = globalProperties.GetInt("ImageSize", 1);
-					smartContent.Properties.SetInt("ImageSize", tmp);
+					smartContent.Properties.SetInt("ImageSize", globalProperties.GetInt("ImageSize", 1));
 				}
 				return smartContent.Properties.GetInt("ImageSize", 1);
 			}
